@@ -40,17 +40,15 @@ public class FogAnimation : MonoBehaviour
 			// deltaTime, so where the layer is when it resets depends on frame rate.
 			if (count < totalPoints * frameRate) {
 				AnimateFog ();
+				count++;
 			} else {
 				gameObject.transform.position = initialPosition;
-				// Zeroing count here and then incrementing below makes the next cycle start at
-				// one, so later cycles run one frame shorter than the first.
 				count = 0;
 				currentPathPercent = 0f;
 				if (isDummy) {
 					Object.Destroy (gameObject);
 				}
 			}
-			count++;
 		}
 
 	}
