@@ -42,11 +42,7 @@ public class MonoBehaviour
 
 	public MonoBehaviour() => Time.scripts.Add(this);
 
-	public void StartCoroutine(IEnumerator routine)
-	{
-		this.routine = routine;
-		resumeAt = 0;
-	}
+	public void StartCoroutine(IEnumerator routine) => this.routine = routine;
 
 	public void SendMessage(string methodName, object value = null)
 	{
